@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace SAPbobsCOM
+{
+    /// <summary>
+    /// Service coclass; the data objects it takes are normally obtained through GetDataInterface.
+    /// </summary>
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [Guid("9228FE60-F0C0-4BDB-AE22-D8F60AA2EF1A")]
+    public class ImportDeterminationServiceClass : IImportDeterminationService, ImportDeterminationService
+    {
+        /// <summary>
+        /// The enum picks which data object is created; cast the result to the matching type.
+        /// </summary>
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetDataInterface([In] ImportDeterminationServiceDataInterfaces enumMSDI);
+
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(2)]
+        public virtual extern object GetDataInterfaceFromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(3)]
+        public virtual extern object GetDataInterfaceFromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+        /// <summary>
+        /// Takes the plural params type, unlike GetDetermination, which takes a single-record key.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(10)]
+        public virtual extern ImportDeterminationsCollection GetDeterminations([In] [MarshalAs(UnmanagedType.Interface)] ImportDeterminationsParams pIImportDeterminationsParams);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(11)]
+        public virtual extern ImportDetermination GetDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDeterminationParams pIImportDeterminationParams);
+
+        /// <summary>
+        /// Add, update and delete return nothing; failures surface as COM exceptions.
+        /// </summary>
+        [DispId(12)]
+        public virtual extern void AddDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDetermination pIImportDetermination);
+        
+        [DispId(13)]
+        public virtual extern void UpdateDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDetermination pIImportDetermination);
+
+        [DispId(14)]
+        public virtual extern void DeleteDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDeterminationParams pIImportDeterminationParams);
+
+    }
+
+    /// <summary>
+    /// Positional from zero, matching the order of the data types; do not reorder.
+    /// </summary>
+    [Guid("41DD8080-45FC-4F95-8C29-93EF0DD648BD")]
+    public enum ImportDeterminationServiceDataInterfaces
+    {
+        idsImportDeterminationsCollection,
+        idsImportDetermination,
+        idsImportDeterminationParams,
+        idsImportDeterminationsParams,
+    }
+}

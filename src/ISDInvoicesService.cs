@@ -67,6 +67,16 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
+    /// Coclass interface of ISDInvoicesServiceClass: the type that callers declare and create.
+    /// </summary>
+    [ComImport]
+    [Guid("0E328599-2D55-4734-8BB9-87F4BC9D3553")]
+    [CoClass(typeof(ISDInvoicesServiceClass))]
+    public interface ISDInvoicesService : IISDInvoicesService
+    {
+    }
+
+    /// <summary>
     /// Values are implicit, 0 to 2, and are sent to COM as integers; reordering members changes
     /// which object GetDataInterface builds.
     /// </summary>

@@ -60,6 +60,90 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
+    /// Dual interface of IdentificationCodeServiceClass, with the class's members and DispIds.
+    /// </summary>
+    [ComImport]
+    [Guid("5141B0C1-6BF4-40F0-A1FC-A64A38FE8229")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IIdentificationCodeService
+    {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] IdentificationCodeServiceDataInterfaces enumMSDI);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterfaceFromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IdentificationCode GetByParams([In] [MarshalAs(UnmanagedType.Interface)] IdentificationCodeParams pIIdentificationCodeParams);
+
+        [DispId(11)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IdentificationCodeParams Add([In] [MarshalAs(UnmanagedType.Interface)] IdentificationCode pIIdentificationCode);
+
+        [DispId(12)]
+        void Update([In] [MarshalAs(UnmanagedType.Interface)] IdentificationCode pIIdentificationCode);
+
+        [DispId(13)]
+        void Remove([In] [MarshalAs(UnmanagedType.Interface)] IdentificationCodeParams pIIdentificationCodeParams);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(14)]
+        IdentificationCodes GetList();
+    }
+
+    /// <summary>
+    /// Coclass interface of IdentificationCodeServiceClass: the type that callers declare and create.
+    /// </summary>
+    [ComImport]
+    [Guid("5141B0C1-6BF4-40F0-A1FC-A64A38FE8229")]
+    [CoClass(typeof(IdentificationCodeServiceClass))]
+    public interface IdentificationCodeService : IIdentificationCodeService
+    {
+    }
+
+    /// <summary>
+    /// Key object for an identification code, with the five XML members, DispIds 1 to 5.
+    /// </summary>
+    [ComImport]
+    [Guid("804E08CF-6C0B-44EF-8B37-D1CDB268AE64")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IIdentificationCodeParams
+    {
+        [DispId(1)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        [DispId(4)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [DispId(5)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+
+    /// <summary>
+    /// The type that callers declare for IIdentificationCodeParams; it adds no members.
+    /// </summary>
+    [ComImport]
+    [Guid("804E08CF-6C0B-44EF-8B37-D1CDB268AE64")]
+    public interface IdentificationCodeParams : IIdentificationCodeParams
+    {
+    }
+
+    /// <summary>
     /// Enum values are positional from zero and cross the COM boundary as integers, so reordering
     /// or inserting members changes their meaning.
     /// </summary>

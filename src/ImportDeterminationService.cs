@@ -54,6 +54,54 @@ namespace SAPbobsCOM
     }
 
     /// <summary>
+    /// Dual interface of ImportDeterminationServiceClass, with the class's members and DispIds.
+    /// </summary>
+    [ComImport]
+    [Guid("9EFCCCC9-527A-41E3-A680-DB390BB93CCF")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IImportDeterminationService
+    {
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetDataInterface([In] ImportDeterminationServiceDataInterfaces enumMSDI);
+
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(2)]
+        object GetDataInterfaceFromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(3)]
+        object GetDataInterfaceFromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(10)]
+        ImportDeterminationsCollection GetDeterminations([In] [MarshalAs(UnmanagedType.Interface)] ImportDeterminationsParams pIImportDeterminationsParams);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(11)]
+        ImportDetermination GetDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDeterminationParams pIImportDeterminationParams);
+
+        [DispId(12)]
+        void AddDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDetermination pIImportDetermination);
+
+        [DispId(13)]
+        void UpdateDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDetermination pIImportDetermination);
+
+        [DispId(14)]
+        void DeleteDetermination([In] [MarshalAs(UnmanagedType.Interface)] ImportDeterminationParams pIImportDeterminationParams);
+    }
+
+    /// <summary>
+    /// Coclass interface of ImportDeterminationServiceClass: the type that callers declare and create.
+    /// </summary>
+    [ComImport]
+    [Guid("9EFCCCC9-527A-41E3-A680-DB390BB93CCF")]
+    [CoClass(typeof(ImportDeterminationServiceClass))]
+    public interface ImportDeterminationService : IImportDeterminationService
+    {
+    }
+
+    /// <summary>
     /// Positional from zero, matching the order of the data types; do not reorder.
     /// </summary>
     [Guid("41DD8080-45FC-4F95-8C29-93EF0DD648BD")]

@@ -42,6 +42,15 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// The type that callers declare for IBOEDocumentType; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("746B0E89-0625-4B20-BD67-029DB26D074D")]
+    public interface BOEDocumentType : SAPbobsCOM.IBOEDocumentType
+    {
+    }
+    
+    /// <summary>
     /// Parameter object used as the key for BOE document type lookups; it shares the same five XML
     /// members and DispIds 1 to 5 as the data object.
     /// </summary>
@@ -71,6 +80,15 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IBOEDocumentTypeParams; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("7B45A310-CED5-4D41-9A54-BED0F11B6950")]
+    public interface BOEDocumentTypeParams : SAPbobsCOM.IBOEDocumentTypeParams
+    {
     }
     
     /// <summary>
@@ -158,6 +176,15 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IAutoDistributionRuleLine; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("8A346123-EE59-4EB2-A1C7-C0824FDBCC36")]
+    public interface AutoDistributionRuleLine : SAPbobsCOM.IAutoDistributionRuleLine
+    {
     }
     
     /// <summary>
@@ -295,6 +322,15 @@ namespace SAPbobsCOM {
     }
     
     /// <summary>
+    /// The type that callers declare for IBEMReplicationPeriod; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("92F85CE2-56B5-4F42-BF8D-F46CE86E99CA")]
+    public interface BEMReplicationPeriod : SAPbobsCOM.IBEMReplicationPeriod
+    {
+    }
+    
+    /// <summary>
     /// Key object for a replication period; Get takes one and Add returns one.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
@@ -323,6 +359,15 @@ namespace SAPbobsCOM {
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IBEMReplicationPeriodParams; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("D58CE4E4-114E-4A88-85BD-B66355501803")]
+    public interface BEMReplicationPeriodParams : SAPbobsCOM.IBEMReplicationPeriodParams
+    {
     }
     
     /// <summary>
@@ -372,6 +417,15 @@ namespace SAPbobsCOM {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IBEMReplicationPeriodParamsCollection; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("A8F45ED6-F9ED-4596-8076-B35AC85F62A3")]
+    public interface BEMReplicationPeriodParamsCollection : SAPbobsCOM.IBEMReplicationPeriodParamsCollection
+    {
     }
     
     /// <summary>
@@ -509,5 +563,157 @@ namespace SAPbobsCOM {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         SAPbobsCOM.AttributeGroupParamsCollection GetList();
+    }
+    
+    /// <summary>
+    /// Data object for an attribute group, read and written through IAttributeGroupsService.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.Guid("F33F8918-1E6B-4DF1-8DB4-C505B9EDB473")]
+    public interface IAttributeGroup
+    {
+        [System.Runtime.InteropServices.DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispId(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IAttributeGroup; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F33F8918-1E6B-4DF1-8DB4-C505B9EDB473")]
+    public interface AttributeGroup : SAPbobsCOM.IAttributeGroup
+    {
+    }
+    
+    /// <summary>
+    /// Key object for an attribute group; Get and Delete take one and Add returns one.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.Guid("F00F2FD1-982A-456E-8A35-00E8BC937C7E")]
+    public interface IAttributeGroupParams
+    {
+        [System.Runtime.InteropServices.DispId(1)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FromXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispId(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FromXMLString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IAttributeGroupParams; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("F00F2FD1-982A-456E-8A35-00E8BC937C7E")]
+    public interface AttributeGroupParams : SAPbobsCOM.IAttributeGroupParams
+    {
+    }
+    
+    /// <summary>
+    /// List returned by IAttributeGroupsService.GetList, one key object per group.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.Guid("90853AC9-FAAA-4E4D-A04C-D6912845F478")]
+    [System.Reflection.DefaultMember("Item")]
+    public interface IAttributeGroupParamsCollection : System.Collections.IEnumerable
+    {
+        [System.Runtime.InteropServices.DispId(-4)]
+        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
+            ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [System.Runtime.InteropServices.DispId(0)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.AttributeGroupParams Item([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vtIndex);
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        SAPbobsCOM.AttributeGroupParams Add();
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ToXMLFile([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [System.Runtime.InteropServices.DispId(5)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+    
+    /// <summary>
+    /// The type that callers declare for IAttributeGroupParamsCollection; it adds no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("90853AC9-FAAA-4E4D-A04C-D6912845F478")]
+    public interface AttributeGroupParamsCollection : SAPbobsCOM.IAttributeGroupParamsCollection
+    {
+    }
+    
+    /// <summary>
+    /// Values are implicit, 0 to 2, and pick the object that GetDataInterface builds; keep the order.
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("66965474-982C-429F-AA54-00504E5BD920")]
+    public enum AttributeGroupsServiceDataInterfaces
+    {
+        agsAttributeGroup,
+        agsAttributeGroupParamsCollection,
+        agsAttributeGroupParams
+    }
+    
+    /// <summary>
+    /// Values are implicit, 0 to 2, and pick the object that GetDataInterface builds; keep the order.
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("853E85C8-2DE0-49DB-AE62-25C232A6AFFD")]
+    public enum BEMReplicationPeriodServiceDataInterfaces
+    {
+        tsreesBEMReplicationPeriod,
+        tsreesBEMReplicationPeriodParamsCollection,
+        tsreesBEMReplicationPeriodParams
     }
 }

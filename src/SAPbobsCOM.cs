@@ -35,6 +35,29 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
 	/// <summary>
+	/// Dual interface of GLAccountClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("BB9D4995-4C53-4FF8-80A4-69AC1366E09E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGLAccount
+	{
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	[ComImport, Guid("BB9D4995-4C53-4FF8-80A4-69AC1366E09E"), CoClass(typeof(GLAccountClass))]
+	public interface GLAccount : IGLAccount
+	{
+	}
+	/// <summary>
 	/// The Guid identifies the COM class to create; changing it makes instantiation fail or bind a
 	/// different class.
 	/// </summary>
@@ -72,6 +95,34 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+	/// <summary>
+	/// Dual interface of GLAccountsClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("C1F62219-A95B-419F-B43A-5CBD47F216C1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
+	public interface IGLAccounts : IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GLAccount Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GLAccount Add();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+	[ComImport, Guid("C1F62219-A95B-419F-B43A-5CBD47F216C1"), CoClass(typeof(GLAccountsClass))]
+	public interface GLAccounts : IGLAccounts
+	{
 	}
 	/// <summary>
 	/// The enum members carry no explicit values, so they are numbered from 0 in declaration order;
@@ -112,6 +163,29 @@ namespace SAPbobsCOM
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
 		public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+	/// <summary>
+	/// Dual interface of GTIParamsClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("C5BDC37C-E5B2-43B7-AB8D-066D67DA90BB"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGTIParams
+	{
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	[ComImport, Guid("C5BDC37C-E5B2-43B7-AB8D-066D67DA90BB"), CoClass(typeof(GTIParamsClass))]
+	public interface GTIParams : IGTIParams
+	{
+	}
 	[Guid("47C12E2F-E1CA-41E8-A9FA-F8415E2B6125"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, DefaultMember("Item")]
 	public class GTIParamsCollectionClass : IGTIParamsCollection, GTIParamsCollection, IEnumerable
 	{
@@ -132,6 +206,34 @@ namespace SAPbobsCOM
 		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+	/// <summary>
+	/// Dual interface of GTIParamsCollectionClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("59F25D8C-3393-44DC-8B91-96ED5C058867"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
+	public interface IGTIParamsCollection : IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GTIParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GTIParams Add();
+		[DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+	[ComImport, Guid("59F25D8C-3393-44DC-8B91-96ED5C058867"), CoClass(typeof(GTIParamsCollectionClass))]
+	public interface GTIParamsCollection : IGTIParamsCollection
+	{
 	}
 	/// <summary>
 	/// The service members start their own DispIds at 10, after the data-interface factories at 1
@@ -159,6 +261,29 @@ namespace SAPbobsCOM
 		[DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern GTIParamsCollection Import([In, MarshalAs(UnmanagedType.Interface)] GTIParams pIGTIParams);
+	}
+	/// <summary>
+	/// Dual interface of GTIsServiceClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("D392B622-E131-4CF8-BD94-B6A58F29DF45"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGTIsService
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] GTIsServiceDataInterfaces enumMSDI);
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+		[DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GTIParamsCollection Import([In, MarshalAs(UnmanagedType.Interface)] GTIParams pIGTIParams);
+	}
+	[ComImport, Guid("D392B622-E131-4CF8-BD94-B6A58F29DF45"), CoClass(typeof(GTIsServiceClass))]
+	public interface GTIsService : IGTIsService
+	{
 	}
 	/// <summary>
 	/// gtisGTIParamsCollection is 0 and gtisGTIParams is 1; these numbers select the interface that
@@ -196,6 +321,29 @@ namespace SAPbobsCOM
 		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
 	}
+	/// <summary>
+	/// Dual interface of GenderClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("6EDA74D7-0943-4E68-92BF-B01DE5DDD3F7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGender
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	[ComImport, Guid("6EDA74D7-0943-4E68-92BF-B01DE5DDD3F7"), CoClass(typeof(GenderClass))]
+	public interface Gender : IGender
+	{
+	}
 	[Guid("46C5A3A7-C025-D7D8-7504-A8087B0C13CA"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
 	public class GendersParamsClass : IGendersParams, GendersParams
 	{
@@ -211,6 +359,29 @@ namespace SAPbobsCOM
 		public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
 		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	/// <summary>
+	/// Dual interface of GendersParamsClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("55A1D80A-C7E5-4A96-A78A-75A63E29B792"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGendersParams
+	{
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	[ComImport, Guid("55A1D80A-C7E5-4A96-A78A-75A63E29B792"), CoClass(typeof(GendersParamsClass))]
+	public interface GendersParams : IGendersParams
+	{
 	}
 	[Guid("D25A4044-F785-9636-A897-A99EFD4E8480"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Item")]
 	public class GendersParamsCollectionClass : IGendersParamsCollection, GendersParamsCollection, IEnumerable
@@ -232,6 +403,34 @@ namespace SAPbobsCOM
 		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+	/// <summary>
+	/// Dual interface of GendersParamsCollectionClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("2C6E2F70-B305-451D-8698-035DE228706B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
+	public interface IGendersParamsCollection : IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GendersParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GendersParams Add();
+		[DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+	[ComImport, Guid("2C6E2F70-B305-451D-8698-035DE228706B"), CoClass(typeof(GendersParamsCollectionClass))]
+	public interface GendersParamsCollection : IGendersParamsCollection
+	{
 	}
 	/// <summary>
 	/// Get, Add, Update and Delete map to DispIds 10 to 13 and GetList to 14; a caller bound to the
@@ -274,6 +473,39 @@ namespace SAPbobsCOM
 		public virtual extern GendersParamsCollection GetList();
 	}
 	/// <summary>
+	/// Dual interface of GendersServiceClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("8FB64F95-794E-41BB-927D-67AB4EC678D0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGendersService
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterface([In] GendersServiceDataInterfaces enumMSDI);
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object GetDataInterfaceFromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLString);
+		[DispId(10), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Gender Get([In, MarshalAs(UnmanagedType.Interface)] GendersParams pIGendersParams);
+		[DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GendersParams Add([In, MarshalAs(UnmanagedType.Interface)] Gender pIGender);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
+		void Update([In, MarshalAs(UnmanagedType.Interface)] Gender pIGender);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+		void Delete([In, MarshalAs(UnmanagedType.Interface)] GendersParams pIGendersParams);
+		[DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GendersParamsCollection GetList();
+	}
+	[ComImport, Guid("8FB64F95-794E-41BB-927D-67AB4EC678D0"), CoClass(typeof(GendersServiceClass))]
+	public interface GendersService : IGendersService
+	{
+	}
+	/// <summary>
 	/// gdrcGender is 0, gdrcGendersParamsCollection 1, gdrcGendersParams 2; GetDataInterface uses
 	/// these numbers to pick the object to create.
 	/// </summary>
@@ -308,5 +540,56 @@ namespace SAPbobsCOM
 		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string GetXMLSchema();
+	}
+	/// <summary>
+	/// Dual interface of GeneralCollectionParamsClass, with the class's members and DispIds.
+	/// </summary>
+	[ComImport, Guid("1C64E838-0EC2-447A-9BF0-AA47334823DF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
+	public interface IGeneralCollectionParams : IEnumerable
+	{
+		[DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+		[DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GeneralDataParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GeneralDataParams Add();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+	}
+	[ComImport, Guid("1C64E838-0EC2-447A-9BF0-AA47334823DF"), CoClass(typeof(GeneralCollectionParamsClass))]
+	public interface GeneralCollectionParams : IGeneralCollectionParams
+	{
+	}
+	/// <summary>
+	/// One entry of a GeneralCollectionParams collection, with the five XML members, DispIds 1 to 5.
+	/// </summary>
+	[ComImport, Guid("4C7E3E63-9E19-4D1E-897A-AF68888B2421"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IGeneralDataParams
+	{
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		[DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
+		void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+	[ComImport, Guid("4C7E3E63-9E19-4D1E-897A-AF68888B2421")]
+	public interface GeneralDataParams : IGeneralDataParams
+	{
 	}
 }

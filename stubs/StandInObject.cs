@@ -20,6 +20,8 @@ namespace SAPbobsCOM.StandIn
     {
         private const int NoRecordLoaded = -1;
 
+        private static readonly string[] BusinessCalls = { "GetByKey", "Add", "Update", "Remove" };
+
         private static readonly XNamespace Xs = "http://www.w3.org/2001/XMLSchema";
 
         private CompanyDatabase database;
@@ -45,7 +47,7 @@ namespace SAPbobsCOM.StandIn
             {
                 return Serve(method, args);
             }
-            if (Has("GetByKey") && method.Name != "GetAsXML" && !method.Name.StartsWith("Save"))
+            if (Has("GetByKey") && BusinessCalls.Contains(method.Name))
             {
                 return Business(method.Name, args);
             }

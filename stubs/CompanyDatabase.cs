@@ -16,11 +16,11 @@ namespace SAPbobsCOM.StandIn
     /// </summary>
     public class CompanyDatabase
     {
-        private static readonly Assembly Library = typeof(IHolidayService).Assembly;
+        internal static readonly Assembly Library = typeof(IHolidayService).Assembly;
 
         private static readonly Dictionary<string, Type> TypesByKind = BuildKinds();
 
-        internal readonly Dictionary<string, List<XElement>> Records = new Dictionary<string, List<XElement>>();
+        private readonly Dictionary<string, List<XElement>> Records = new Dictionary<string, List<XElement>>();
 
         internal int LastAbsEntry;
 

@@ -228,17 +228,18 @@ namespace SAPbobsCOM.StandIn
         private IEnumerable<Type> ServiceTypes()
         {
             return methods.SelectMany(m => m.GetParameters().Select(p => p.ParameterType).Append(m.ReturnType))
-                .Where(t => t.IsInterface && t.Assembly == typeof(IHolidayService).Assembly).Distinct();
+                .Where(t => t.IsInterface && t.Assembly == CompanyDatabase.Library).Distinct();
         }
 
         private object Business(string name, object[] args)
         {
             List<XElement> records = database.RecordsOf(Kind);
-            XElement loaded = records.FirstOrDefault(r => loadedAbsEntry != null && r.Element("AbsEntry")?.Value == loadedAbsEntry.ToString());
+            XElement ByAbsEntry(object absEntry) => records.FirstOrDefault(r => absEntry != null && r.Element("AbsEntry")?.Value == absEntry.ToString());
+            XElement loaded = ByAbsEntry(loadedAbsEntry);
             switch (name)
             {
                 case "GetByKey":
-                    XElement found = records.FirstOrDefault(r => r.Element("AbsEntry")?.Value == args[0].ToString());
+                    XElement found = ByAbsEntry(args[0]);
                     if (found == null)
                     {
                         return false;

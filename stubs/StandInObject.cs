@@ -244,7 +244,7 @@ namespace SAPbobsCOM.StandIn
                     {
                         return false;
                     }
-                    element.ReplaceAll(found.Nodes());
+                    element.ReplaceAll(found.Attributes(), found.Nodes());
                     loadedAbsEntry = (int)args[0];
                     return true;
                 case "Add":

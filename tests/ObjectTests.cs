@@ -42,6 +42,9 @@ namespace SAPbobsCOM.Tests
             string file = Path.GetTempFileName();
             account.SaveXML(ref file);
             Assert.Equal("<HouseBankAccounts><AccountNo>100</AccountNo><AbsEntry>1</AbsEntry></HouseBankAccounts>", Flat(File.ReadAllText(file)));
+            Assert.Equal(0, database.CreateFromXML<IHouseBankAccounts>("<HouseBankAccounts Branch=\"North\"><AccountNo>300</AccountNo></HouseBankAccounts>").Add());
+            Assert.True(account.GetByKey(3));
+            Assert.Equal("<HouseBankAccounts Branch=\"North\"><AccountNo>300</AccountNo><AbsEntry>3</AbsEntry></HouseBankAccounts>", Flat(account.GetAsXML()));
         }
 
         [Fact]

@@ -244,7 +244,7 @@ namespace SAPbobsCOM.StandIn
                     {
                         return false;
                     }
-                    element.ReplaceAll(found.Attributes(), found.Nodes());
+                    Load(found);
                     loadedAbsEntry = (int)args[0];
                     return true;
                 case "Add":

@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     [ComImport]
     [Guid("CF1B2CCB-40C4-459B-A04C-1CBFEA4A03FE")]
     [DefaultMember("Item")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHolidayDates : IEnumerable
     {
         
@@ -22,7 +22,7 @@ namespace SAPbobsCOM
         /// IEnumVARIANT so foreach works from .NET.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((System.Int16)(TypeLibFuncFlags.FRestricted))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +

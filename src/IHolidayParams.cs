@@ -10,7 +10,7 @@ namespace SAPbobsCOM
     /// </summary>
     [ComImport]
     [Guid("015ABF3D-C688-4127-8A3B-E7FB1A5375ED")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHolidayParams
     {
         

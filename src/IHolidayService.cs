@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     /// </summary>
     [ComImport]
     [Guid("D2F7682D-3D7A-4532-8847-9053F376A46B")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHolidayService
     {
         

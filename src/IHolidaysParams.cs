@@ -13,7 +13,7 @@ namespace SAPbobsCOM
     [ComImport]
     [Guid("2B9CC507-5769-482E-A86F-9BEABF9FEE02")]
     [DefaultMember("Item")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHolidaysParams : IEnumerable
     {
         
@@ -22,7 +22,7 @@ namespace SAPbobsCOM
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((System.Int16)(TypeLibFuncFlags.FRestricted))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]

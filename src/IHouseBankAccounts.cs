@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     /// </summary>
     [ComImport]
     [Guid("B83BBBFA-E5AF-48B4-B147-2DE092BF1E64")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHouseBankAccounts
     {
         

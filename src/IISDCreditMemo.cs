@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     /// </summary>
     [ComImport]
     [Guid("DE089E23-43FD-4A4F-BC3B-E0B060C71E11")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IISDCreditMemo
     {
         

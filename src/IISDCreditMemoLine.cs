@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     /// </summary>
     [ComImport]
     [Guid("550BF1F2-14A6-447B-B3D5-70E35944E43D")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IISDCreditMemoLine
     {
         

@@ -9,7 +9,7 @@ namespace SAPbobsCOM
     /// </summary>
     [ComImport]
     [Guid("85D3E6BE-4286-4F6E-8307-0DF9322725ED")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IISDCreditMemoParams
     {
         

@@ -12,7 +12,7 @@ namespace SAPbobsCOM
     [ComImport]
     [Guid("5D441C05-9A41-41FF-84CE-D498ECE88ACE")]
     [DefaultMember("Item")]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IISDCreditMemoParamsCollection : IEnumerable
     {
         
@@ -20,7 +20,7 @@ namespace SAPbobsCOM
         /// The COM enumerator slot; the custom marshaler turns IEnumVARIANT into IEnumerator.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((System.Int16)(TypeLibFuncFlags.FRestricted))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +

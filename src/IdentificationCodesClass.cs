@@ -11,7 +11,7 @@ namespace SAPbobsCOM
     /// </summary>
     [Guid("6781D167-E515-410A-AF56-8675E9C77A84")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((TypeLibTypeFlags.FCanCreate))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [DefaultMember("Item")]
     public class IdentificationCodesClass : IIdentificationCodes, IdentificationCodes, IEnumerable

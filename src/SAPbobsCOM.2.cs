@@ -5,7 +5,7 @@ namespace SAPbobsCOM {
     /// time. The flags mark it dual, so calls may go through the vtable or IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("746B0E89-0625-4B20-BD67-029DB26D074D")]
     public interface IBOEDocumentType
     {
@@ -55,7 +55,7 @@ namespace SAPbobsCOM {
     /// members and DispIds 1 to 5 as the data object.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("7B45A310-CED5-4D41-9A54-BED0F11B6950")]
     public interface IBOEDocumentTypeParams
     {
@@ -96,7 +96,7 @@ namespace SAPbobsCOM {
     /// not read back in through this interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("A3B7560A-682C-458B-82A3-DC19A4ED3A15")]
     [System.Reflection.DefaultMember("Item")]
     public interface IAutoDistributionRuleLines : System.Collections.IEnumerable
@@ -107,7 +107,7 @@ namespace SAPbobsCOM {
         /// collection, so the DispId and marshaler string must stay exactly as they are.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
             ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -151,7 +151,7 @@ namespace SAPbobsCOM {
     /// One automatic distribution rule line, with the usual XML round trip through DispIds 1 to 5.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("8A346123-EE59-4EB2-A1C7-C0824FDBCC36")]
     public interface IAutoDistributionRuleLine
     {
@@ -192,7 +192,7 @@ namespace SAPbobsCOM {
     /// import it.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("3BCB6516-86EB-4170-91BD-7EE4E52D6172")]
     [System.Reflection.DefaultMember("Item")]
     public interface IBOEDocumentTypes : System.Collections.IEnumerable
@@ -203,7 +203,7 @@ namespace SAPbobsCOM {
         /// type breaks enumeration.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
             ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -245,7 +245,7 @@ namespace SAPbobsCOM {
     /// Collection of parameter objects for BOE document types.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("B25EF557-1E57-4CA8-BDD3-B2AF96815278")]
     [System.Reflection.DefaultMember("Item")]
     public interface IBOEDocumentTypesParams : System.Collections.IEnumerable
@@ -255,7 +255,7 @@ namespace SAPbobsCOM {
         /// FRestricted only hides the member from script clients and does not stop .NET callers.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
             ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -294,7 +294,7 @@ namespace SAPbobsCOM {
     /// Data object for a replication period, read and written through IBEMReplicationPeriodService.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("92F85CE2-56B5-4F42-BF8D-F46CE86E99CA")]
     public interface IBEMReplicationPeriod
     {
@@ -334,7 +334,7 @@ namespace SAPbobsCOM {
     /// Key object for a replication period; Get takes one and Add returns one.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("D58CE4E4-114E-4A88-85BD-B66355501803")]
     public interface IBEMReplicationPeriodParams
     {
@@ -374,7 +374,7 @@ namespace SAPbobsCOM {
     /// List returned by IBEMReplicationPeriodService.GetList, one parameter object per period.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("A8F45ED6-F9ED-4596-8076-B35AC85F62A3")]
     [System.Reflection.DefaultMember("Item")]
     public interface IBEMReplicationPeriodParamsCollection : System.Collections.IEnumerable
@@ -385,7 +385,7 @@ namespace SAPbobsCOM {
         /// resolve at run time on the hosting framework.
         /// </summary>
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
             ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -434,7 +434,7 @@ namespace SAPbobsCOM {
     /// changed.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("F1D98A62-1869-49CA-AD0C-0CC0DF83C3CF")]
     public interface IBEMReplicationPeriodService
     {
@@ -503,7 +503,7 @@ namespace SAPbobsCOM {
     /// service, but here Delete takes 12, which moves Update to 13 and GetList to 14.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("88BDBE90-95C2-4FBA-8FD9-C2710F2FB7E2")]
     public interface IAttributeGroupsService
     {
@@ -569,7 +569,7 @@ namespace SAPbobsCOM {
     /// Data object for an attribute group, read and written through IAttributeGroupsService.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("F33F8918-1E6B-4DF1-8DB4-C505B9EDB473")]
     public interface IAttributeGroup
     {
@@ -609,7 +609,7 @@ namespace SAPbobsCOM {
     /// Key object for an attribute group; Get and Delete take one and Add returns one.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("F00F2FD1-982A-456E-8A35-00E8BC937C7E")]
     public interface IAttributeGroupParams
     {
@@ -649,13 +649,13 @@ namespace SAPbobsCOM {
     /// List returned by IAttributeGroupsService.GetList, one key object per group.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("90853AC9-FAAA-4E4D-A04C-D6912845F478")]
     [System.Reflection.DefaultMember("Item")]
     public interface IAttributeGroupParamsCollection : System.Collections.IEnumerable
     {
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)((System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers" +
             ", Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
